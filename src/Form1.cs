@@ -40,6 +40,11 @@ namespace V_thumbfiler
             port1.NewLine = cr;
             foreach (var portname in new Microsoft.VisualBasic.Devices.Computer().Ports.SerialPortNames)
                 ListBox1.Items.Add(portname);
+            if (Type.GetType("Mono.Runtime") != null) // Mono's SerialPort raises no DataReceived
+            {
+                var poll = new Timer(components) { Interval = 50, Enabled = true };
+                poll.Tick += (s, a) => { if (port1.IsOpen) SerialPort1_DataReceived(port1, null); };
+            }
         }
 
         private bool e_mode, s_test, port_select;

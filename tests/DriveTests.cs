@@ -29,10 +29,10 @@ public class DriveTests
     {
         using (var t = new Terminal())
         {
-            t.Form.Button1.PerformClick();
+            Assert.Equal(">\r", t.Answer(t.Form.Button1));
             Assert.Equal("Short", t.Form.Label1.Text);
             Assert.Equal("SCS<cr>", t.Form.RichTextBox3.Text);
-            t.Form.Button1.PerformClick();
+            Assert.Equal("D:\\>\r", t.Answer(t.Form.Button1));
             Assert.Equal("Extended", t.Form.Label1.Text);
             Assert.Equal("$11$0D", t.Form.RichTextBox3.Text);
         }
