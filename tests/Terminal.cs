@@ -25,13 +25,21 @@ sealed class Terminal : IDisposable
         while (!Directory.Exists(Path.Combine(root, "stubs")))
             root = Path.GetDirectoryName(root.TrimEnd('/'));
         drive = Process.Start(new ProcessStartInfo(Path.Combine(root, "stubs/drive"), $"{Folder} {Link}") { UseShellExecute = false });
-        Until(() => File.Exists(Link));
-        Form.Show();
-        Form.ListBox1.SelectedItem = Link;
-        Form.Button18.PerformClick();
-        if (shortMode)
-            Form.Button1.PerformClick();
-        Until(() => Output == (shortMode ? "D:\\>\rD:\\>\r>\r" : "D:\\>\rD:\\>\r"));
+        try
+        {
+            Until(() => File.Exists(Link));
+            Form.Show();
+            Form.ListBox1.SelectedItem = Link;
+            Form.Button18.PerformClick();
+            if (shortMode)
+                Form.Button1.PerformClick();
+            Until(() => Output == (shortMode ? "D:\\>\rD:\\>\r>\r" : "D:\\>\rD:\\>\r"));
+        }
+        catch
+        {
+            Dispose();
+            throw;
+        }
     }
 
     public string Prompt => Form.Label1.Text == "Short" ? ">\r" : "D:\\>\r";
