@@ -56,7 +56,7 @@ namespace V_thumbfiler
             while (port.BytesToRead > 0)
             {
                 string dat = Conversions.ToString(port.ReadByte());
-                RichTextBox1.Text = RichTextBox1.Text + " " + Conversions.ToString(Strings.Chr(Conversions.ToInteger(dat)));
+                BeginInvoke(new Action(() => RichTextBox1.Text = RichTextBox1.Text + " " + Conversions.ToString(Strings.Chr(Conversions.ToInteger(dat)))));
             }
         }
         private void Button1_Click(object sender, EventArgs e)
