@@ -398,12 +398,12 @@ namespace V_thumbfiler
                     }
                     catch (Exception) when (!port.IsOpen)
                     {
-                        _ = Interaction.MsgBox("Com Port already in use by another application", MsgBoxStyle.Critical, "Error");
+                        Interaction.MsgBox("Com Port already in use by another application", MsgBoxStyle.Critical, "Error");
                     }
                 }
                 else
                 {
-                    _ = Interaction.MsgBox("Select a port", MsgBoxStyle.OkOnly, "Error");
+                    Interaction.MsgBox("Select a port", MsgBoxStyle.OkOnly, "Error");
                 }
             }
         }
