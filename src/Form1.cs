@@ -18,7 +18,6 @@ namespace V_thumbfiler
         }
         private void Form1_Load(object sender, EventArgs e)
         {
-            SerialPort port1 = SerialPort1;
             ecs = Conversions.ToString(Strings.ChrW(17));
             dir = Conversions.ToString(Strings.ChrW(1));
             dir_size = Conversions.ToString(Strings.ChrW(1)) + " ";
@@ -37,13 +36,13 @@ namespace V_thumbfiler
             ren = Conversions.ToString(Strings.ChrW(12)) + " ";
             fs = Conversions.ToString(Strings.ChrW(18));
             Label1.Text = "Extended";
-            port1.NewLine = cr;
+            SerialPort1.NewLine = cr;
             foreach (var portname in new Microsoft.VisualBasic.Devices.Computer().Ports.SerialPortNames)
                 ListBox1.Items.Add(portname);
             if (Type.GetType("Mono.Runtime") != null) // Mono's SerialPort raises no DataReceived
             {
                 var poll = new Timer(components) { Interval = 50, Enabled = true };
-                poll.Tick += (s, a) => { if (port1.IsOpen) SerialPort1_DataReceived(port1, null); };
+                poll.Tick += (s, a) => { if (SerialPort1.IsOpen) SerialPort1_DataReceived(SerialPort1, null); };
             }
         }
 
@@ -52,28 +51,26 @@ namespace V_thumbfiler
         private string ecs, dir, dir_size, dld, mkd, cd, level_up, rd, rdf, dlf, wrf, opw, opr, clf, ren, fs;
         private void SerialPort1_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            var port = SerialPort1;
-            while (port.BytesToRead > 0)
+            while (SerialPort1.BytesToRead > 0)
             {
-                string dat = Conversions.ToString(port.ReadByte());
+                string dat = Conversions.ToString(SerialPort1.ReadByte());
                 BeginInvoke(new Action(() => RichTextBox1.Text = RichTextBox1.Text + " " + Conversions.ToString(Strings.Chr(Conversions.ToInteger(dat)))));
             }
         }
         private void Button1_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
-                    port.WriteLine("scs");
+                    SerialPort1.WriteLine("scs");
                     e_mode = false;
                     Label1.Text = "Short";
                     RichTextBox3.Text = "SCS<cr>";
                 }
                 else
                 {
-                    port.WriteLine(ecs);
+                    SerialPort1.WriteLine(ecs);
                     e_mode = true;
                     Label1.Text = "Extended";
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(ecs)) + "$0D";
@@ -86,268 +83,254 @@ namespace V_thumbfiler
         }
         private void Button3_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
-                    port.WriteLine("dir");
+                    SerialPort1.WriteLine("dir");
                     RichTextBox3.Text = "DIR<cr>";
                 }
                 else
                 {
-                    port.WriteLine(dir);
+                    SerialPort1.WriteLine(dir);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(dir)) + "$0D";
                 }
             }
         }
         private void Button4_Click(object sender, EventArgs e)
         {
-                var port = SerialPort1;
-                if (port.IsOpen)
+                if (SerialPort1.IsOpen)
                 {
                     if (e_mode)
                     {
                         write_str = "mkd " + TextBox1.Text;
-                        port.WriteLine(write_str);
+                        SerialPort1.WriteLine(write_str);
                         RichTextBox3.Text = "MKD " + TextBox1.Text + "<cr>";
                     }
                     else
                     {
                         write_str = mkd + TextBox1.Text;
-                        port.WriteLine(write_str);
+                        SerialPort1.WriteLine(write_str);
                         RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(mkd)) + " " + TextBox1.Text + "$0D";
                     }
                 }
         }
         private void Button5_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "dld " + TextBox2.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "DLD " + TextBox2.Text + "<cr>";
                 }
                 else
                 {
                     write_str = dld + TextBox2.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(dld)) + " " + TextBox2.Text + "$0D";
                 }
             }
         }
         private void Button6_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
-                    port.WriteLine("cd ..");
+                    SerialPort1.WriteLine("cd ..");
                     RichTextBox3.Text = "CD ..<cr>";
                 }
                 else
                 {
-                    port.WriteLine(level_up);
+                    SerialPort1.WriteLine(level_up);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(level_up)) + "$20$2E$2E$0D";
                 }
             }
         }
         private void Button7_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
-                    port.WriteLine("cd " + TextBox3.Text);
+                    SerialPort1.WriteLine("cd " + TextBox3.Text);
                     RichTextBox3.Text = "CD " + TextBox3.Text + "<cr>";
                 }
                 else
                 {
-                    port.WriteLine(cd + TextBox3.Text);
+                    SerialPort1.WriteLine(cd + TextBox3.Text);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(cd)) + "$20" + TextBox3.Text + "$0D";
                 }
             }
         }
         private void Button8_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "dlf " + TextBox4.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "DLF " + TextBox4.Text + "<cr>";
                 }
                 else
                 {
                     write_str = dlf + TextBox4.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(dlf)) + "$20" + TextBox4.Text + "$0D";
                 }
             }
         }
         private void Button10_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "opw " + TextBox7.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "OPW " + TextBox7.Text + "<cr>";
                 }
                 else
                 {
                     write_str = opw + TextBox7.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(opw)) + "$20" + TextBox7.Text + "$0D";
                 }
             }
         }
         private void Button12_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "clf " + TextBox10.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "CLF " + TextBox10.Text + "<cr>";
                 }
                 else
                 {
                     write_str = clf + TextBox10.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(clf)) + "$20" + TextBox10.Text + "$0D";
                 }
             }
         }
         private void Button11_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 byte_num = Conversions.ToString(Conversion.Val(TextBox8.Text));
                 if (e_mode)
                 {
                     write_str = "wrf " + byte_num;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "WRF " + byte_num + "<cr>";
                     write_str = RichTextBox2.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = RichTextBox3.Text + RichTextBox2.Text + "<cr>";
                 }
                 else
                 {
                     write_str = wrf + byte_num;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(wrf)) + "$20" + byte_num + "$0D";
                     write_str = RichTextBox2.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = RichTextBox3.Text + RichTextBox2.Text + "$0D";
                 }
             }
         }
         private void Button13_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "dir " + TextBox11.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "DIR " + TextBox11.Text + "<cr>";
                 }
                 else
                 {
                     write_str = dir_size + TextBox11.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(dir)) + "$20" + TextBox11.Text + "$0D";
                 }
             }
         }
         private void Button14_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "rd " + TextBox12.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "RD " + TextBox12.Text + "<cr>";
                 }
                 else
                 {
                     write_str = rd + TextBox12.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(rd)) + "$20" + TextBox12.Text + "$0D";
                 }
             }
         }
         private void Button15_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "opr " + TextBox13.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "OPR " + TextBox13.Text + "<cr>";
                 }
                 else
                 {
                     write_str = opr + TextBox13.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(opr)) + "$20" + TextBox13.Text + "$0D";
                 }
             }
         }
         private void Button16_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 byte_num = Conversions.ToString(Conversion.Val(TextBox14.Text));
                 if (e_mode)
                 {
                     write_str = "rdf " + byte_num;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "RDF " + byte_num + "<cr>";
                 }
                 else
                 {
                     write_str = rdf + byte_num;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(rdf)) + "$20" + byte_num + "$0D";
                 }
             }
         }
         private void Button17_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "fs";
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "FS<cr>";
                 }
                 else
                 {
                     write_str = fs;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(fs)) + "$0D";
                 }
             }
@@ -358,19 +341,18 @@ namespace V_thumbfiler
         }
         private void Button9_Click(object sender, EventArgs e) // ren
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 if (e_mode)
                 {
                     write_str = "ren " + TextBox5.Text + " " + TextBox6.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "REN " + TextBox5.Text + " " + TextBox6.Text + "<cr>";
                 }
                 else
                 {
                     write_str = ren + TextBox5.Text + " " + TextBox6.Text;
-                    port.WriteLine(write_str);
+                    SerialPort1.WriteLine(write_str);
                     RichTextBox3.Text = "$" + Conversion.Hex(Strings.AscW(ren)) + "$20" + TextBox5.Text + "$20" + TextBox6.Text + "$0D";
                 }
             }
@@ -381,22 +363,21 @@ namespace V_thumbfiler
         }
         private void Button18_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (!port.IsOpen)
+            if (!SerialPort1.IsOpen)
             {
                 string my_port = Conversions.ToString(ListBox1.SelectedItem);
                 if (!string.IsNullOrEmpty(my_port))
                 {
-                    port.PortName = my_port;
+                    SerialPort1.PortName = my_port;
                     try
                     {
 
                         Form.CheckForIllegalCrossThreadCalls = false;
-                        port.Open();
-                        port.WriteLine("ecs");
-                        port.WriteLine("ipa");
+                        SerialPort1.Open();
+                        SerialPort1.WriteLine("ecs");
+                        SerialPort1.WriteLine("ipa");
                     }
-                    catch (Exception) when (!port.IsOpen)
+                    catch (Exception) when (!SerialPort1.IsOpen)
                     {
                         Interaction.MsgBox("Com Port already in use by another application", MsgBoxStyle.Critical, "Error");
                     }
@@ -409,17 +390,15 @@ namespace V_thumbfiler
         }
         private void Button20_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
-                port.Close();
+            if (SerialPort1.IsOpen)
+                SerialPort1.Close();
         }
         private void Button21_Click(object sender, EventArgs e)
         {
-            var port = SerialPort1;
-            if (port.IsOpen)
+            if (SerialPort1.IsOpen)
             {
                 var ext_str = RichTextBox3.Text;
-                port.WriteLine(ext_str);
+                SerialPort1.WriteLine(ext_str);
             }
         }
         private void Button22_Click(object sender, EventArgs e)
