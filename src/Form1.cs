@@ -53,8 +53,8 @@ namespace V_thumbfiler
         {
             while (SerialPort1.BytesToRead > 0)
             {
-                string dat = Conversions.ToString(SerialPort1.ReadByte());
-                BeginInvoke(new Action(() => RichTextBox1.Text = RichTextBox1.Text + " " + Conversions.ToString(Strings.Chr(Conversions.ToInteger(dat)))));
+                int dat = SerialPort1.ReadByte();
+                BeginInvoke(new Action(() => RichTextBox1.Text = RichTextBox1.Text + " " + Strings.Chr(dat)));
             }
         }
         private void Button1_Click(object sender, EventArgs e)
@@ -397,8 +397,7 @@ namespace V_thumbfiler
         {
             if (SerialPort1.IsOpen)
             {
-                var ext_str = RichTextBox3.Text;
-                SerialPort1.WriteLine(ext_str);
+                SerialPort1.WriteLine(RichTextBox3.Text);
             }
         }
         private void Button22_Click(object sender, EventArgs e)
